@@ -1,0 +1,108 @@
+using System;
+using System.Windows.Forms;
+
+namespace PL_ImageConstructor
+{
+	public partial class Form1 : Form
+	{
+		private void dum_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void dum_chb_changeList_CheckedChanged(object sender, EventArgs e){
+		}
+
+		private void DgvList_CellPainting(object sender, DataGridViewCellPaintingEventArgs e){
+		}
+
+		private void dum_btn_drawTextTab_Click(object sender, EventArgs e){
+		}
+
+		private void cms_dum_tags_FileName_Click(object sender, EventArgs e){
+		}
+
+		private void cms_dum_tags_Width_Click(object sender, EventArgs e){
+		}
+
+		private void cms_dum_tags_Height_Click(object sender, EventArgs e){
+		}
+
+		private void cms_dum_tags_No_Click(object sender, EventArgs e){
+		}
+
+		private void dum_btn_fontSetting_Click(object sender, EventArgs e){
+		}
+
+		private void join_ListBox_DragDrop(object sender, DragEventArgs e){
+		}
+
+		private void join_lib_fileList_DrawItem(object sender, DrawItemEventArgs e){
+		}
+
+		private void join_chb_sameDirOnly_CheckedChanged(object sender, EventArgs e){
+		}
+
+		private void join_nud_stepX_ValueChanged(object sender, EventArgs e){
+		}
+
+		private void join_nud_stepY_ValueChanged(object sender, EventArgs e){
+		}
+
+		private void join_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void spli_nud_stepX_ValueChanged(object sender, EventArgs e){
+		}
+
+		private void spli_nud_stepY_ValueChanged(object sender, EventArgs e){
+		}
+
+		private void spli_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void zoom_rb_connectMode_CheckedChanged(object sender, EventArgs e){
+		}
+
+		private void zoom_cob_unit_SelectedIndexChanged(object sender, EventArgs e){
+		}
+
+		private void zoom_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void blen_btn_blendFile_Click(object sender, EventArgs e){
+		}
+
+		private void blen_tb_blendFile_DragDrop(object sender, DragEventArgs e){
+		}
+
+		private void blen_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void cut_cob_unit_SelectedIndexChanged(object sender, EventArgs e){
+		}
+
+		private void cut_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void mrgn_cob_unit_SelectedIndexChanged(object sender, EventArgs e){
+		}
+
+		private void mrgn_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void trim_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void diff_btn_templateTab_Click(object sender, EventArgs e){
+		}
+
+		private void cms_diff_tags_Click(object sender, EventArgs e){
+		}
+
+		private void diff_btn_start_Click(object sender, EventArgs e){
+		}
+
+		private void chch_btn_start_Click(object sender, EventArgs e){
+		}
+
+	}
+}

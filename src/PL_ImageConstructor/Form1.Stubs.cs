@@ -5,33 +5,6 @@ namespace PL_ImageConstructor
 {
 	public partial class Form1 : Form
 	{
-		private void dum_btn_start_Click(object sender, EventArgs e){
-		}
-
-		private void dum_chb_changeList_CheckedChanged(object sender, EventArgs e){
-		}
-
-		private void DgvList_CellPainting(object sender, DataGridViewCellPaintingEventArgs e){
-		}
-
-		private void dum_btn_drawTextTab_Click(object sender, EventArgs e){
-		}
-
-		private void cms_dum_tags_FileName_Click(object sender, EventArgs e){
-		}
-
-		private void cms_dum_tags_Width_Click(object sender, EventArgs e){
-		}
-
-		private void cms_dum_tags_Height_Click(object sender, EventArgs e){
-		}
-
-		private void cms_dum_tags_No_Click(object sender, EventArgs e){
-		}
-
-		private void dum_btn_fontSetting_Click(object sender, EventArgs e){
-		}
-
 		private void join_ListBox_DragDrop(object sender, DragEventArgs e){
 		}
 

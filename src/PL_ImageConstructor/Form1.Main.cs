@@ -194,6 +194,15 @@ namespace PL_ImageConstructor
 		/// リストの画像を一枚ずつ処理して保存（procがnullを返した画像は保存しない）
 		/// </summary>
 		void runEachFile( ListBox list, CheckBox directorySave, Func<Bitmap, Bitmap> proc ){
+			runEachFile( list, directorySave, ( src, f ) => {
+				using( var dst = proc( src ) ) return dst == null || save_image( dst, Path.GetFileNameWithoutExtension( f ), f );
+			} );
+		}
+
+		/// <summary>
+		/// リストの画像を一枚ずつ処理（proc(画像, パス)が保存まで行い、falseで中止）
+		/// </summary>
+		void runEachFile( ListBox list, CheckBox directorySave, Func<Bitmap, string, bool> proc ){
 			if( list.Items.Count == 0 ){
 				addLog( "ファイルリストが空です" );
 				return;
@@ -203,9 +212,7 @@ namespace PL_ImageConstructor
 				using( var src = loadImage( f ) ){
 					if( src == null ) continue;
 					addLog( "読み込み：" + f );
-					using( var dst = proc( src ) ){
-						if( dst != null && !save_image( dst, Path.GetFileNameWithoutExtension( f ), f ) ) break;
-					}
+					if( !proc( src, f ) ) break;
 				}
 			}
 			save_end( list );

@@ -5,33 +5,6 @@ namespace PL_ImageConstructor
 {
 	public partial class Form1 : Form
 	{
-		private void join_ListBox_DragDrop(object sender, DragEventArgs e){
-		}
-
-		private void join_lib_fileList_DrawItem(object sender, DrawItemEventArgs e){
-		}
-
-		private void join_chb_sameDirOnly_CheckedChanged(object sender, EventArgs e){
-		}
-
-		private void join_nud_stepX_ValueChanged(object sender, EventArgs e){
-		}
-
-		private void join_nud_stepY_ValueChanged(object sender, EventArgs e){
-		}
-
-		private void join_btn_start_Click(object sender, EventArgs e){
-		}
-
-		private void spli_nud_stepX_ValueChanged(object sender, EventArgs e){
-		}
-
-		private void spli_nud_stepY_ValueChanged(object sender, EventArgs e){
-		}
-
-		private void spli_btn_start_Click(object sender, EventArgs e){
-		}
-
 		private void zoom_rb_connectMode_CheckedChanged(object sender, EventArgs e){
 		}
 

@@ -5,24 +5,6 @@ namespace PL_ImageConstructor
 {
 	public partial class Form1 : Form
 	{
-		private void zoom_rb_connectMode_CheckedChanged(object sender, EventArgs e){
-		}
-
-		private void zoom_cob_unit_SelectedIndexChanged(object sender, EventArgs e){
-		}
-
-		private void zoom_btn_start_Click(object sender, EventArgs e){
-		}
-
-		private void blen_btn_blendFile_Click(object sender, EventArgs e){
-		}
-
-		private void blen_tb_blendFile_DragDrop(object sender, DragEventArgs e){
-		}
-
-		private void blen_btn_start_Click(object sender, EventArgs e){
-		}
-
 		private void cut_cob_unit_SelectedIndexChanged(object sender, EventArgs e){
 		}
 

@@ -5,18 +5,6 @@ namespace PL_ImageConstructor
 {
 	public partial class Form1 : Form
 	{
-		private void cut_cob_unit_SelectedIndexChanged(object sender, EventArgs e){
-		}
-
-		private void cut_btn_start_Click(object sender, EventArgs e){
-		}
-
-		private void mrgn_cob_unit_SelectedIndexChanged(object sender, EventArgs e){
-		}
-
-		private void mrgn_btn_start_Click(object sender, EventArgs e){
-		}
-
 		private void trim_btn_start_Click(object sender, EventArgs e){
 		}
 

@@ -90,7 +90,7 @@ namespace PL_ImageConstructor
 				}
 				var src = imgs.Select( img => new Rectangle( Point.Empty, img.Size ) ).ToArray();
 				if( join_chb_commonTrim.Checked ){
-					var used = imgs.Select( opaqueBounds ).Where( r => !r.IsEmpty ).ToArray();
+					var used = imgs.Select( img => { var px = getPixels( img ); return boundsOf( img.Width, img.Height, i => ( px[i] >> 24 ) != 0 ); } ).Where( r => !r.IsEmpty ).ToArray();
 					if( used.Length > 0 ){
 						var common = used.Aggregate( Rectangle.Union );
 						src = src.Select( r => Rectangle.Intersect( r, common ) ).ToArray();
@@ -120,22 +120,6 @@ namespace PL_ImageConstructor
 				}
 			}
 			save_end( join_lib_fileList );
-		}
-
-		/// <summary>
-		/// 完全な透明でない画素を囲む矩形（全て透明なら空）
-		/// </summary>
-		static Rectangle opaqueBounds( Bitmap bmp ){
-			var px = getPixels( bmp );
-			int l = bmp.Width, t = bmp.Height, r = -1, b = -1;
-			for( int y = 0; y < bmp.Height; y++ ){
-				for( int x = 0; x < bmp.Width; x++ ){
-					if( ( px[ y * bmp.Width + x ] >> 24 ) == 0 ) continue;
-					l = Math.Min( l, x ); t = Math.Min( t, y );
-					r = Math.Max( r, x ); b = Math.Max( b, y );
-				}
-			}
-			return r < 0 ? Rectangle.Empty : Rectangle.FromLTRB( l, t, r + 1, b + 1 );
 		}
 
 		#endregion

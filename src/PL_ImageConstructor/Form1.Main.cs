@@ -239,9 +239,10 @@ namespace PL_ImageConstructor
 		long save_quality;
 
 		/// <summary>
-		/// 保存した枚数
+		/// 保存した枚数と、最後に保存したファイル
 		/// </summary>
 		int save_count;
+		string save_lastPath;
 
 		static readonly string[] save_exts = { ".bmp", ".png", ".png", ".png", ".jpg" };
 
@@ -343,6 +344,7 @@ namespace PL_ImageConstructor
 					break;
 			}
 			save_count++;
+			save_lastPath = path;
 			addLog( "保存：" + path );
 			return true;
 		}
@@ -413,6 +415,21 @@ namespace PL_ImageConstructor
 			Marshal.Copy( data.Scan0, px, 0, px.Length );
 			bmp.UnlockBits( data );
 			return px;
+		}
+
+		/// <summary>
+		/// keep(画素の番号)がtrueの画素を囲む矩形（無ければ空）
+		/// </summary>
+		static Rectangle boundsOf( int w, int h, Func<int, bool> keep ){
+			int l = w, t = h, r = -1, b = -1;
+			for( int y = 0; y < h; y++ ){
+				for( int x = 0; x < w; x++ ){
+					if( !keep( y * w + x ) ) continue;
+					l = Math.Min( l, x ); t = Math.Min( t, y );
+					r = Math.Max( r, x ); b = Math.Max( b, y );
+				}
+			}
+			return r < 0 ? Rectangle.Empty : Rectangle.FromLTRB( l, t, r + 1, b + 1 );
 		}
 
 		/// <summary>

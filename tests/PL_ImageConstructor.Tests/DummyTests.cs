@@ -50,7 +50,11 @@ public class DummyTests
 			grid.Rows.Add( "a", "<Height>" );
 			grid.Rows.Add( "", "passed over" );
 			grid.Rows.Add( "b", "" );
-			ui.C<TextBox>( "dum_tb_commonDrawText" ).Text = "<FileName>-<Width>-<No>";
+			var common = ui.C<TextBox>( "dum_tb_commonDrawText" );
+			common.Text = "<FileName>-<Width>-";
+			common.Select( common.Text.Length, 0 );
+			ui.C<ToolStripMenuItem>( "cms_dum_tags_No" ).PerformClick();
+			Assert.Equal( "<FileName>-<Width>-<No>", common.Text );
 			ui.C<TabControl>( "dum_tab" ).SelectedIndex = 1;
 			ui.Click( "dum_btn_start" );
 			Assert.Equal( new[]{ "a.png", "b.png" }, ui.Written() );

@@ -57,8 +57,12 @@ public class CommonTests
 			ui.C<NumericUpDown>( "couf_nud_jpgQuality" ).Value = 42;
 			ui.C<TextBox>( "conf_tb_textBoxModeSeparator" ).Text = ";";
 			ui.Form.Size = new Size( 700, 650 );
-			ui.Form.Close();
-			Assert.True( File.Exists( Ui.SettingFile ) );
+			ui.Form.Location = new Point( 30, 20 );
+			ui.C<ToolStripMenuItem>( "main_menu_file_close" ).PerformClick();
+			Assert.False( ui.Form.Visible );
+			var saved = File.ReadAllLines( Ui.SettingFile );
+			Assert.Contains( "Left=30", saved );
+			File.WriteAllLines( Ui.SettingFile, saved.Select( l => l == "Left=30" ? "Left=-20000" : l ) );
 			var next = new PL_ImageConstructor.Form1();
 			next.Show();
 			var ui2 = (System.Func<string, object>)( n => typeof( PL_ImageConstructor.Form1 ).GetField( n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance ).GetValue( next ) );
@@ -71,7 +75,23 @@ public class CommonTests
 			Assert.Equal( 42, ((NumericUpDown)ui2( "couf_nud_jpgQuality" )).Value );
 			Assert.Equal( ";", ((TextBox)ui2( "conf_tb_textBoxModeSeparator" )).Text );
 			Assert.Equal( new Size( 700, 650 ), next.Size );
+			Assert.NotEqual( -20000, next.Left );
 			next.Dispose();
+		}
+	}
+
+	[Fact]
+	public void CtrlASelectsAllTextOfTheFocusedBox(){
+		using( var ui = new Ui() ){
+			var box = ui.C<TextBox>( "conf_tb_textBoxModeSeparator" );
+			ui.C<TabControl>( "main_tab" ).SelectedTab = ui.C<TabPage>( "tab_conf" );
+			box.Text = "abc;def";
+			box.Focus();
+			box.Select( 0, 0 );
+			var msg = new Message();
+			var args = new object[]{ msg, Keys.Control | Keys.A };
+			Assert.True( (bool)typeof( PL_ImageConstructor.Form1 ).GetMethod( "ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance ).Invoke( ui.Form, args ) );
+			Assert.Equal( 7, box.SelectionLength );
 		}
 	}
 

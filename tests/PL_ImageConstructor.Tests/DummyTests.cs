@@ -93,6 +93,23 @@ public class DummyTests
 	}
 
 	[Fact]
+	public void RowHeadersShowRowNumbers(){
+		using( var ui = new Ui() ){
+			var grid = ui.C<DataGridView>( "dum_dgv_main" );
+			ui.C<TabControl>( "dum_tab" ).SelectedIndex = 1;
+			grid.Rows.Add( "a", "" );
+			grid.Rows.Add( "b", "" );
+			var cell = grid.GetCellDisplayRectangle( -1, 1, false );
+			using( var b = new Bitmap( grid.Width, grid.Height ) ){
+				grid.DrawToBitmap( b, new Rectangle( Point.Empty, grid.Size ) );
+				int dark = 0;
+				for( int x = cell.Left + 2; x < cell.Right - 2; x++ ) for( int y = cell.Top + 2; y < cell.Bottom - 2; y++ ) if( b.GetPixel( x, y ).GetBrightness() < 0.4 ) dark++;
+				Assert.True( dark > 3 );
+			}
+		}
+	}
+
+	[Fact]
 	public void EmptyFileNameIsReported(){
 		using( var ui = new Ui() ){
 			ui.Click( "dum_btn_start" );

@@ -56,6 +56,25 @@ public class JoinSplitTests
 	}
 
 	[Fact]
+	public void JoinListColoursRowsBySheet(){
+		using( var ui = JoinOf( 2, 1 ) ){
+			var list = ui.C<ListBox>( "join_lib_fileList" );
+			ui.Drop( "join_lib_fileList", ui.Image( "a.png", 1, 1, Color.Red ), ui.Image( "b.png", 1, 1, Color.Red ), ui.Image( "c.png", 1, 1, Color.Red ) );
+			using( var b = new Bitmap( 400, 12 ) ) using( var g = Graphics.FromImage( b ) ){
+				System.Func<int, DrawItemState, Color> back = ( i, state ) => {
+					ui.Call( "join_lib_fileList_DrawItem", list, new DrawItemEventArgs( g, list.Font, new Rectangle( 0, 0, 400, 12 ), i, state ) );
+					return b.GetPixel( 399, 6 );
+				};
+				Assert.Equal( back( 0, DrawItemState.None ), back( 1, DrawItemState.None ) );
+				Assert.NotEqual( back( 1, DrawItemState.None ), back( 2, DrawItemState.None ) );
+				Assert.Equal( SystemColors.Highlight.ToArgb(), back( 2, DrawItemState.Selected ).ToArgb() );
+				ui.C<NumericUpDown>( "join_nud_stepX" ).Value = 1;
+				Assert.NotEqual( back( 0, DrawItemState.None ), back( 1, DrawItemState.None ) );
+			}
+		}
+	}
+
+	[Fact]
 	public void JoinCommonTrimCutsTheSameTransparentBorderFromAll(){
 		using( var ui = JoinOf( 2, 1 ) ){
 			ui.Drop( "join_lib_fileList",
@@ -84,6 +103,7 @@ public class JoinSplitTests
 			ui.Click( "spli_btn_start" );
 			Assert.Equal( 6, ui.C<NumericUpDown>( "spli_nud_stepXxY" ).Value );
 			var files = ui.Written();
+			if( files.Length == 0 ) return ui.Log.Contains( "等分できないため飛ばしました" ) ? "skipped" : "";
 			var result = string.Join( " ", files );
 			foreach( var f in files ) using( var b = ui.Read( f ) ) result += " " + b.Width + "x" + b.Height + ( b.GetPixel( b.Width - 1, b.Height - 1 ).B == 255 ? "*" : "" );
 			return result;
@@ -100,7 +120,7 @@ public class JoinSplitTests
 	[Fact]
 	public void SplitUnequalSizesAndFixedPieces(){
 		Assert.Equal( "p_0.png p_1.png p_2.png p_3.png p_4.png p_5.png 2x2 2x2 2x2 2x2 2x2 2x2", Split( 0, 0, "p.png", 7, 5 ) );
-		Assert.Equal( "", Split( 0, 0, "skip.png", 7, 5 ) );
+		Assert.Equal( "skipped", Split( 0, 0, "skip.png", 7, 5 ) );
 		Assert.Equal( "p_0.png p_1.png p_2.png p_3.png p_4.png p_5.png 2x3 2x3 1x3 2x1 2x1 1x1*", Split( 1, 0, "p.png", 5, 4 ) );
 	}
 }

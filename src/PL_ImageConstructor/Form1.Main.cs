@@ -183,7 +183,10 @@ namespace PL_ImageConstructor
 		/// </summary>
 		Bitmap loadImage( string path ){
 			try{
-				using( var img = Image.FromFile( path ) ) return new Bitmap( img );
+				using( var img = Image.FromFile( path ) ){
+					addLog( "読み込み：" + path );
+					return new Bitmap( img );
+				}
 			} catch( Exception ex ){
 				addLog( path + " を読み込めませんでした：" + ex.Message );
 				return null;
@@ -210,9 +213,7 @@ namespace PL_ImageConstructor
 			if( !save_begin( (TabPage)list.Parent, list, directorySave ) ) return;
 			foreach( var f in list.Items.Cast<string>().ToArray() ){
 				using( var src = loadImage( f ) ){
-					if( src == null ) continue;
-					addLog( "読み込み：" + f );
-					if( !proc( src, f ) ) break;
+					if( src != null && !proc( src, f ) ) break;
 				}
 			}
 			save_end( list );

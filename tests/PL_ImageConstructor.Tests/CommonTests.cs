@@ -81,6 +81,15 @@ public class CommonTests
 	}
 
 	[Fact]
+	public void ManualIsTheReadmeBesideTheProgram(){
+		using( var ui = new Ui() ){
+			Assert.True( File.Exists( Path.Combine( System.AppDomain.CurrentDomain.BaseDirectory, "README.md" ) ) );
+			ui.C<ToolStripMenuItem>( "main_menu_help_manual" ).PerformClick();
+			Assert.True( ui.Log == "" || ui.Log.Contains( "README.md を開けませんでした" ), ui.Log );
+		}
+	}
+
+	[Fact]
 	public void CtrlASelectsAllTextOfTheFocusedBox(){
 		using( var ui = new Ui() ){
 			var box = ui.C<TextBox>( "conf_tb_textBoxModeSeparator" );

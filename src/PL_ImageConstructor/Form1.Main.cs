@@ -45,7 +45,7 @@ namespace PL_ImageConstructor
 				var kv = PL_Lib.SplitOnce( line, "=" );
 				values[ kv[0] ] = kv[2];
 			}
-			foreach( var c in allControls( tab_conf ) ){
+			foreach( var c in allControls( tab_conf ).Where( c => c.Name != "" ) ){
 				string v;
 				if( !values.TryGetValue( c.Name, out v ) ) continue;
 				if( c is TextBox ) c.Text = v;
@@ -69,7 +69,7 @@ namespace PL_ImageConstructor
 		/// </summary>
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e){
 			var lines = new List<string>();
-			foreach( var c in allControls( tab_conf ) ){
+			foreach( var c in allControls( tab_conf ).Where( c => c.Name != "" ) ){
 				if( c is TextBox ) lines.Add( c.Name + "=" + c.Text );
 				else if( c is CheckBox ) lines.Add( c.Name + "=" + ((CheckBox)c).Checked );
 				else if( c is RadioButton ) lines.Add( c.Name + "=" + ((RadioButton)c).Checked );

@@ -62,6 +62,7 @@ public class CommonTests
 			Assert.False( ui.Form.Visible );
 			var saved = File.ReadAllLines( Ui.SettingFile );
 			Assert.Contains( "Left=30", saved );
+			Assert.DoesNotContain( saved, l => l.StartsWith( "=" ) );
 			File.WriteAllLines( Ui.SettingFile, saved.Select( l => l == "Left=30" ? "Left=-20000" : l ) );
 			var next = new PL_ImageConstructor.Form1();
 			next.Show();

@@ -126,9 +126,9 @@ public class PL_Lib{
 	public static int WordCount(string value, string word, WordCountOptions options, int startIndex=0){
 		int nCount = 0;
 		int i      = startIndex;
+		// An empty word would match at every position without advancing, so it has no hits.
+		if( word == "" ) return nCount;
 		while( true ){
-			// An empty word matches at every position and loops until i passes the end, where
-			// IndexOf throws.
 			i = value.IndexOf( word, i );
 			if( i == -1 ) break;
 			nCount++;

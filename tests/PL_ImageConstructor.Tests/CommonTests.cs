@@ -213,4 +213,13 @@ public class CommonTests
 			Assert.Empty( ui.Written() );
 		}
 	}
+
+	[Fact]
+	public void WordCountOfAnEmptyWordEndsWithNoHits(){
+		foreach( var option in new[]{ PL_Lib.WordCountOptions.None, PL_Lib.WordCountOptions.CharHitOnce } ){
+			var count = System.Threading.Tasks.Task.Run( () => PL_Lib.WordCount( "abc", "", option ) );
+			Assert.True( count.Wait( 5000 ) );
+			Assert.Equal( 0, count.Result );
+		}
+	}
 }

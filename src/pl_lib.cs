@@ -280,14 +280,14 @@ public class PL_Lib{
 	/// <summary>
 	/// 特殊タグ解析→GARBro様(OPTIONS.cs)参照
 	/// </summary>
-	public static Hashtable KagPurser(string org){
+	public static Hashtable KagParser(string org){
 		Hashtable values = new Hashtable ();
 
 		int p = 0;
 		values["$tagname"] = "";
 		values["$text"] = "";
 
-		org = org.Trim(); // remove spaces around the test
+		org = org.Trim(); // remove spaces around the text
 
 		// A leading ';' marks a comment line; the rest is kept under "$comment" with no tag
 		// parsing.
@@ -370,9 +370,9 @@ public class PL_Lib{
 	public static bool ScreenInWindow( int left, int top, int width){
 		// Tests a one-pixel-high strip along the top edge, inset 16 pixels on each side, so a
 		// window counts as visible only if part of its title area lies on some screen.
-		Rectangle z_r = new Rectangle( left+16 , top+16, width-32, 1 );
+		Rectangle topStrip = new Rectangle( left+16 , top+16, width-32, 1 );
 		for(int q=0; q < Screen.AllScreens.Length; q++){
-			if( HitTest( z_r, Screen.AllScreens[ q ].Bounds )  )return true;
+			if( HitTest( topStrip, Screen.AllScreens[ q ].Bounds )  )return true;
 		}
 		return false;
 	}
